@@ -1,0 +1,33 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+using System.Security;
+
+namespace Microsoft.VisualStudio.Coverage
+{
+	public class Init_1586fc234d3b0e633351dda534b5d45a
+	{
+		public static bool m_Registered;
+
+		internal readonly static uint[] m_vscov;
+
+		public Init_1586fc234d3b0e633351dda534b5d45a()
+		{
+		}
+
+		public static void Register()
+		{
+			// The flag makes repeated calls register at most once after a success.
+			if (!Microsoft.VisualStudio.Coverage.Init_1586fc234d3b0e633351dda534b5d45a.m_Registered) {
+				// Passes version 0 and a null key.
+				uint num = Microsoft.VisualStudio.Coverage.Init_1586fc234d3b0e633351dda534b5d45a.VSCoverRegisterAssembly((uint)0, Microsoft.VisualStudio.Coverage.Init_1586fc234d3b0e633351dda534b5d45a.m_vscov, null);
+				// Marked registered unless the call returns 0xFFFFFFFF (~num is zero only then);
+				// that value leaves the flag false, so the next call tries again.
+				Microsoft.VisualStudio.Coverage.Init_1586fc234d3b0e633351dda534b5d45a.m_Registered = ~num != (uint)0;
+			}
+		}
+
+		[DllImport("VSCover80", EntryPoint="VSCoverRegisterAssembly", CharSet=CharSet.Auto)]
+		[SuppressUnmanagedCodeSecurity]
+		public static extern uint VSCoverRegisterAssembly(uint _uVersion, uint[] _AssemblyTable, string _Key);
+	}
+}
