@@ -24,9 +24,9 @@ namespace Microsoft.VisualStudio.Coverage {
         public static void Register() {
         	if ((m_Registered == false)) {
         		uint vscover_result = VSCoverRegisterAssembly(0, m_vscov, null);
-        		// Registered is set true only when the native call returns nonzero, so a zero
-        		// result leaves it false and the next Register call tries again.
-        		m_Registered = ((vscover_result == 0) 
+        		// Only 0xFFFFFFFF counts as a refusal: it leaves Registered false, so the next
+        		// Register call tries again; any other result marks the assembly registered.
+        		m_Registered = ((vscover_result == 0xFFFFFFFF) 
 							                == false);
         	}
         }
