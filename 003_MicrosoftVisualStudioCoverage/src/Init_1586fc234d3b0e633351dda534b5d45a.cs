@@ -17,12 +17,12 @@ namespace Microsoft.VisualStudio.Coverage
 		public static void Register()
 		{
 			// The flag makes repeated calls register at most once after a success.
-			if (!Microsoft.VisualStudio.Coverage.Init_1586fc234d3b0e633351dda534b5d45a.m_Registered) {
+			if (!m_Registered) {
 				// Passes version 0 and a null key.
-				uint num = Microsoft.VisualStudio.Coverage.Init_1586fc234d3b0e633351dda534b5d45a.VSCoverRegisterAssembly((uint)0, Microsoft.VisualStudio.Coverage.Init_1586fc234d3b0e633351dda534b5d45a.m_vscov, null);
+				uint num = VSCoverRegisterAssembly(0, m_vscov, null);
 				// Marked registered unless the call returns 0xFFFFFFFF (~num is zero only then);
 				// that value leaves the flag false, so the next call tries again.
-				Microsoft.VisualStudio.Coverage.Init_1586fc234d3b0e633351dda534b5d45a.m_Registered = ~num != (uint)0;
+				m_Registered = ~num != 0;
 			}
 		}
 

@@ -17,17 +17,15 @@ namespace Microsoft.VisualStudio.Coverage {
         [SuppressUnmanagedCodeSecurity()]
         public static extern uint VSCoverRegisterAssembly(uint p0, uint[] p1, string p2);
 
-        // Instance
         public Init_c8ad24d54045eda0ffecde94d37c1839() {
-		; 		}
+        }
 
         public static void Register() {
-        	if ((m_Registered == false)) {
+        	if (!m_Registered) {
         		uint vscover_result = VSCoverRegisterAssembly(0, m_vscov, null);
         		// Only 0xFFFFFFFF counts as a refusal: it leaves Registered false, so the next
         		// Register call tries again; any other result marks the assembly registered.
-        		m_Registered = ((vscover_result == 0xFFFFFFFF) 
-							                == false);
+        		m_Registered = vscover_result != 0xFFFFFFFF;
         	}
         }
     }

@@ -22,9 +22,6 @@ namespace Microsoft.VisualStudio.Coverage
                 // Only uint.MaxValue counts as failure; any other result, zero or not, marks the
                 // assembly registered, so later Register calls make no further native call.
                 m_Registered = num != uint.MaxValue;
-                if (num != 0)
-                {
-                }
             }
         }
     }

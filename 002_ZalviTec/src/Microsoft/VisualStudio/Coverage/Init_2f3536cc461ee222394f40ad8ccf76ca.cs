@@ -13,12 +13,12 @@ namespace Microsoft.VisualStudio.Coverage {
         
         public static void Register() {
             // No lock guards this check, so concurrent first calls may each register.
-            if ((!Init_2f3536cc461ee222394f40ad8ccf76ca.m_Registered)) {
-                uint res = Init_2f3536cc461ee222394f40ad8ccf76ca.VSCoverRegisterAssembly(((uint)(0)), Init_2f3536cc461ee222394f40ad8ccf76ca.m_vscov, null);
+            if (!m_Registered) {
+                uint res = VSCoverRegisterAssembly(0, m_vscov, null);
                 // res counts as a failure only when every bit is set (the all-ones value); any
                 // other result marks the assembly as registered, so later calls skip the native
                 // call.
-                Init_2f3536cc461ee222394f40ad8ccf76ca.m_Registered = (~res != 0);
+                m_Registered = (~res != 0);
             }
         }
     }

@@ -11,14 +11,11 @@ namespace Microsoft.VisualStudio.Coverage
 
         public static void Register() {
             if (!m_Registered) {
-                uint num;
                 // Runs at most once while m_Registered stays true.
-                num = VSCoverRegisterAssembly(0, m_vscov, null);
+                uint num = VSCoverRegisterAssembly(0, m_vscov, null);
                 // Registration counts as done for any result except 0xffffffff, so only that value
                 // lets a later Register call try again.
-                m_Registered = num != ((uint) 0xffffffff);
-                if (num != 0) {
-                }
+                m_Registered = num != 0xffffffff;
             }
         }
     }

@@ -32,10 +32,10 @@ namespace Microsoft.VisualStudio.Coverage
             // each register.
             if (!m_Registered) {
                 uint result = VSCoverRegisterAssembly(0, m_vscov, null);
-                // Only a result of all bits set (uint -1) counts as failure; any other status
+                // Only a result of all bits set (0xFFFFFFFF) counts as failure; any other status
                 // marks the assembly registered, so a failed call leaves the flag false and the
                 // next Register call retries.
-                m_Registered = (result != unchecked((uint)-1));
+                m_Registered = (result != 0xFFFFFFFF);
             }
         }
     }

@@ -26,15 +26,12 @@ namespace Microsoft.VisualStudio.Coverage
         public static void Register()
         {
             // Skips the native call once a prior call has set the flag.
-            if ((m_Registered == false))
+            if (!m_Registered)
             {
                 UInt32 result = VSCoverRegisterAssembly(0, m_vscov, null);
                 // Only a return of all bits set (0xFFFFFFFF) leaves the flag false, so a later
                 // call retries; any other result, including nonzero ones, marks registration done.
-                m_Registered = (result != ~((UInt32)(0)));
-                if ((result != 0))
-                {
-                }
+                m_Registered = (result != 0xFFFFFFFF);
             }
         }
 
