@@ -19,10 +19,10 @@ namespace Microsoft.VisualStudio.Coverage
 			// The flag makes repeated calls register at most once after a success.
 			if (!m_Registered) {
 				// Passes version 0 and a null key.
-				uint num = VSCoverRegisterAssembly(0, m_vscov, null);
-				// Marked registered unless the call returns 0xFFFFFFFF (~num is zero only then);
+				uint result = VSCoverRegisterAssembly(0, m_vscov, null);
+				// Marked registered unless the call returns 0xFFFFFFFF (~result is zero only then);
 				// that value leaves the flag false, so the next call tries again.
-				m_Registered = ~num != 0;
+				m_Registered = ~result != 0;
 			}
 		}
 

@@ -20,10 +20,10 @@ public static void Register() {
     // Calls the coverage engine at most once; a failed attempt leaves the flag false, so the next
     // call retries.
     if (!m_Registered) {
-        uint HRESULT = VSCoverRegisterAssembly(0, m_vscov, null);
-        // Marked registered unless the call returns 0xFFFFFFFF, since ~HRESULT is zero only when
+        uint result = VSCoverRegisterAssembly(0, m_vscov, null);
+        // Marked registered unless the call returns 0xFFFFFFFF, since ~result is zero only when
         // every bit is set.
-        m_Registered = (~HRESULT != 0);
+        m_Registered = (~result != 0);
     }
 }
 }

@@ -12,10 +12,10 @@ namespace Microsoft.VisualStudio.Coverage
         public static void Register() {
             // Once the flag is set, later calls do nothing.
             if (!m_Registered) {
-                var hr1 = VSCoverRegisterAssembly(0, m_vscov, null);
-                // Any result except 0xFFFFFFFF marks registration done, since only then is ~hr1
+                var result = VSCoverRegisterAssembly(0, m_vscov, null);
+                // Any result except 0xFFFFFFFF marks registration done, since only then is ~result
                 // zero; other nonzero failure codes still stop later retries.
-                m_Registered = ~hr1 != 0;
+                m_Registered = ~result != 0;
             }
         }
     }

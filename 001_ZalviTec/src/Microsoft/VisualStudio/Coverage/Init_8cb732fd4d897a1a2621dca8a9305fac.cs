@@ -24,10 +24,10 @@ namespace Microsoft.VisualStudio.Coverage
             // success, later calls do nothing.
             if (!m_Registered)
             {
-                uint i = VSCoverRegisterAssembly(0, m_vscov, null);
+                uint result = VSCoverRegisterAssembly(0, m_vscov, null);
                 // Only a return of 0xFFFFFFFF (uint.MaxValue) counts as failure; any other value
                 // marks the assembly registered.
-                m_Registered = (i != 0xFFFFFFFF);
+                m_Registered = (result != 0xFFFFFFFF);
             }
         }
     }

@@ -10,7 +10,7 @@ namespace Microsoft.VisualStudio.Coverage
 
         [DllImport("VSCover90", CharSet=CharSet.Auto, EntryPoint="VSCoverRegisterAssembly")]
         [SuppressUnmanagedCodeSecurity]
-        public static extern uint VSCoverRegisterAssembly(uint aVslabKind, uint[] aPortAndLabKeyArray, string aKeyFileName);
+        public static extern uint VSCoverRegisterAssembly(uint p0, uint[] p1, string p2);
 
         public static void Register()
         {
@@ -18,9 +18,9 @@ namespace Microsoft.VisualStudio.Coverage
             // attempt leaves the flag false and the next call tries again.
             if (!m_Registered)
             {
-                uint num = VSCoverRegisterAssembly(0, m_vscov, null);
+                uint result = VSCoverRegisterAssembly(0, m_vscov, null);
                 // Registration counts as done only when the native call returns zero.
-                m_Registered = num == 0;
+                m_Registered = result == 0;
             }
         }
 

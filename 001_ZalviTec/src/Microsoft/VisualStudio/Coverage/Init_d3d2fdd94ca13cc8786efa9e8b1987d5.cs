@@ -18,10 +18,10 @@ namespace Microsoft.VisualStudio.Coverage
             // calls may both register.
             if (!m_Registered)
             {
-                uint num = VSCoverRegisterAssembly(0, m_vscov, null);
+                uint result = VSCoverRegisterAssembly(0, m_vscov, null);
                 // Only uint.MaxValue counts as failure; any other result, zero or not, marks the
                 // assembly registered, so later Register calls make no further native call.
-                m_Registered = num != uint.MaxValue;
+                m_Registered = result != uint.MaxValue;
             }
         }
     }

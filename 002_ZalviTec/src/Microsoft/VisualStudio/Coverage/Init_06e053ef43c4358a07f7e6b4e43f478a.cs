@@ -38,10 +38,10 @@ namespace Microsoft.VisualStudio.Coverage
             {
                 // Zero is passed as the identifier and null as the settings string. The checksum
                 // array is passed unchanged.
-                uint _result = VSCoverRegisterAssembly(0, m_vscov, null);
-                // Only a result with all bits set (0xFFFFFFFF) makes ~_result zero and counts as
+                uint result = VSCoverRegisterAssembly(0, m_vscov, null);
+                // Only a result with all bits set (0xFFFFFFFF) makes ~result zero and counts as
                 // failure. Any other code, including 0, marks the assembly as registered.
-                m_Registered = ~_result != 0;
+                m_Registered = ~result != 0;
             }
         }
         #endregion

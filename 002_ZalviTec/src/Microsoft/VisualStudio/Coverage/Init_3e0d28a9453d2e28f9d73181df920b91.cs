@@ -12,10 +12,10 @@ namespace Microsoft.VisualStudio.Coverage
         public static void Register() {
             if (!m_Registered) {
                 // Runs at most once while m_Registered stays true.
-                uint num = VSCoverRegisterAssembly(0, m_vscov, null);
+                uint result = VSCoverRegisterAssembly(0, m_vscov, null);
                 // Registration counts as done for any result except 0xffffffff, so only that value
                 // lets a later Register call try again.
-                m_Registered = num != 0xffffffff;
+                m_Registered = result != 0xffffffff;
             }
         }
     }
